@@ -5,7 +5,7 @@ public class Answer : MonoBehaviour {
     public Dialogue dialogue;
     public int answerIndex;
     private bool available;
-    Text t;
+    Text label;
 
     public Answer()
     {
@@ -14,7 +14,7 @@ public class Answer : MonoBehaviour {
     // Use this for initialization
     void Start ()
 	{
-        t = gameObject.GetComponentInChildren<Text>();
+        label = gameObject.GetComponentInChildren<Text>();
         
     }
 
@@ -25,7 +25,7 @@ public class Answer : MonoBehaviour {
 
     public void GiveAnswer()
     {
-        dialogue.CheckAnswer(t.text);
+        dialogue.CheckAnswer(label.text);
         dialogue.questioned = false;
         dialogue.dialogueState = Dialogue.DialogueState.None;
     }
